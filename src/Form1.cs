@@ -7,8 +7,6 @@ namespace Pictures_Tool
 {
     public partial class Form1 : Form
     {
-        IContainer components = null;
-
         /// <summary>
         /// The dialogs are kept as fields and reused, so each opening starts with the same settings
         /// and the previously chosen file.
