@@ -275,6 +275,16 @@ namespace Pictures_Tool
             progressBarTache.Width = this.pictureBoxImage.Width;
         }
 
+        // La fenêtre s'ajuste à son contenu (AutoSize) sans devenir plus étroite que la barre de
+        // menu, pour que tous les menus restent visibles : Windows s'en assure par MinimumSize,
+        // Mono ne compte pas la barre de menu dans la taille de la fenêtre.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (menuStrip1 != null)
+                width = Math.Max(width, SizeFromClientSize(menuStrip1.PreferredSize).Width);
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         //                                                      BARRE DE MENU
         //******************************************************************************************************
         //                                             MENU FICHIER
