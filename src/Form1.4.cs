@@ -439,6 +439,7 @@ namespace Pictures_Tool
         //-------------------------Repoussage
         private void repoussageToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
             Filtre3x3(Repoussage);
         }
         

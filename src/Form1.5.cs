@@ -224,7 +224,7 @@ namespace Pictures_Tool
 
         private void faibleToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            FlouCinetique(FlouGaussien5x5, 2, 1444);
+            FlouCinetique(FlouGaussien5x5, 2, 1439);
         }
 
         private void hautGaucheBasDroiteToolStripMenuItem_Click(object sender, EventArgs e)

@@ -370,12 +370,12 @@ namespace Pictures_Tool
         private void pictureBoxImage_LoadCompleted(object sender, AsyncCompletedEventArgs e)
         {
             // When the loaded picture is larger than the LargeurImage/HauteurImage settings, the
-            // control is fixed at 1600x800 with Zoom, and the file is loaded again from CheminOpen
+            // control is fixed at that size with Zoom, and the file is loaded again from CheminOpen
             // so it shows scaled down instead of growing the control.
             if (pictureBoxImage.Width > System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.LargeurImage) || pictureBoxImage.Height > System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.HauteurImage))
             {
-                pictureBoxImage.Width = 1600;
-                pictureBoxImage.Height = 800;
+                pictureBoxImage.Width = System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.LargeurImage);
+                pictureBoxImage.Height = System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.HauteurImage);
                 pictureBoxImage.SizeMode = PictureBoxSizeMode.Zoom;
                 pictureBoxImage.ImageLocation = CheminOpen;
             }
