@@ -692,7 +692,9 @@ namespace Pictures_Tool
             try
             {
                 //Charger l'image 1 temporaire pour traiter et 1 pour annuler les opérations
-                ImageTemp1 = new Bitmap(pictureBoxImage.Image);
+                // Clone et non new Bitmap : sous Mono, le miroir de RotateFlip reste sans effet
+                // sur une copie faite par new Bitmap(Image).
+                ImageTemp1 = (Bitmap)pictureBoxImage.Image.Clone();
                 ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
                 //Appliquer le rendu de l'image
                 ImageTemp1.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -716,7 +718,9 @@ namespace Pictures_Tool
             try
             {
                 //Charger l'image 1 temporaire pour traiter et 1 pour annuler les opérations
-                ImageTemp1 = new Bitmap(pictureBoxImage.Image);
+                // Clone et non new Bitmap : sous Mono, le miroir de RotateFlip reste sans effet
+                // sur une copie faite par new Bitmap(Image).
+                ImageTemp1 = (Bitmap)pictureBoxImage.Image.Clone();
                 ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
                 //Appliquer le rendu de l'image
                 ImageTemp1.RotateFlip(RotateFlipType.RotateNoneFlipX);
