@@ -40,7 +40,7 @@ namespace Pictures_Tool.Tests
 
                 f2.Close();
                 Application.DoEvents();
-                Clic(f, "nouveauToolStripMenuItem");
+                Assert.Null(Repondre(DialogResult.OK, () => Clic(f, "nouveauToolStripMenuItem")));
                 Assert.NotSame(f2, Champ<Form2>(f, "FormNewPicture"));
                 Assert.True(Champ<Form2>(f, "FormNewPicture").Visible);
             });

@@ -21,6 +21,7 @@ namespace Pictures_Tool.Tests
         // Sous Mono, les fins de chargement asynchrone reviennent au premier thread qui a créé
         // une fenêtre : tous les tests passent donc par un seul thread STA.
         static readonly BlockingCollection<Action> Travaux = new BlockingCollection<Action>();
+        static bool Bloque;
 
         static Interface()
         {
@@ -50,7 +51,12 @@ namespace Pictures_Tool.Tests
                 catch (Exception e) { erreur = e; }
                 fini.Set();
             });
-            fini.Wait();
+            // Un test bloqué (boîte modale restée ouverte) bloque le thread : les suivants échouent
+            if (Bloque || !fini.Wait(TimeSpan.FromMinutes(1)))
+            {
+                Bloque = true;
+                throw new TimeoutException("Le thread des fenêtres est bloqué depuis plus d'une minute.");
+            }
             if (erreur != null) throw new Exception(erreur.ToString());
         }
 
