@@ -10,16 +10,6 @@ namespace Pictures_Tool.Tests
     {
         static Color Gris(int v) { return Color.FromArgb(255, v, v, v); }
 
-        // Image de l x h pixels gris dont la valeur vient de la fonction
-        static Bitmap Motif(int l, int h, Func<int, int, Color> couleur)
-        {
-            var b = new Bitmap(l, h);
-            for (int x = 0; x < l; x++)
-                for (int y = 0; y < h; y++)
-                    b.SetPixel(x, y, couleur(x, y));
-            return b;
-        }
-
         // Applique chaque entrée de menu à l'image de départ et lit le pixel (x, y)
         static void Verifier(Form1 f, Bitmap depart, int x, int y, params string[] menusEtAttendus)
         {

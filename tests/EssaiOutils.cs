@@ -10,12 +10,7 @@ namespace Pictures_Tool.Tests
         static readonly Color A = Color.FromArgb(255, 1, 0, 0), B = Color.FromArgb(255, 2, 0, 0), C = Color.FromArgb(255, 3, 0, 0), D = Color.FromArgb(255, 4, 0, 0);
 
         // Image 2 x 2 : A B en haut, C D en bas
-        static Bitmap Carre()
-        {
-            var b = new Bitmap(2, 2);
-            b.SetPixel(0, 0, A); b.SetPixel(1, 0, B); b.SetPixel(0, 1, C); b.SetPixel(1, 1, D);
-            return b;
-        }
+        static Bitmap Carre() { return Motif(2, 2, (x, y) => y == 0 ? (x == 0 ? A : B) : (x == 0 ? C : D)); }
 
         // Rouges de l'image ligne par ligne, par exemple "1 2 / 3 4"
         static string Rouges(Bitmap b)
@@ -44,9 +39,7 @@ namespace Pictures_Tool.Tests
         {
             Executer(f =>
             {
-                var depart = new Bitmap(10, 8);
-                for (int x = 0; x < 10; x++) for (int y = 0; y < 8; y++) depart.SetPixel(x, y, Color.FromArgb(255, x, y, 0));
-                Boite(f).Image = depart;
+                Boite(f).Image = Motif(10, 8, (x, y) => Color.FromArgb(255, x, y, 0));
                 Clic(f, "réduireTailleImageToolStripMenuItem1");
                 Ecrire(f, "textBoxTailleGauche", "1");
                 Ecrire(f, "textBoxTailleHaut", "2");

@@ -12,11 +12,7 @@ namespace Pictures_Tool.Tests
     {
         static Bitmap Gris(int l, int h, Func<int, int, int> valeur)
         {
-            var b = new Bitmap(l, h);
-            for (int x = 0; x < l; x++)
-                for (int y = 0; y < h; y++)
-                    b.SetPixel(x, y, Color.FromArgb(255, valeur(x, y), valeur(x, y), valeur(x, y)));
-            return b;
+            return Motif(l, h, (x, y) => Color.FromArgb(255, valeur(x, y), valeur(x, y), valeur(x, y)));
         }
 
         static void Appliquer(Form1 f, Bitmap depart, string menu)

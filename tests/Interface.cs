@@ -111,14 +111,17 @@ namespace Pictures_Tool.Tests
             Assert.True(condition());
         }
 
-        public static Bitmap Uni(int l, int h, Color c)
+        // Image de l x h pixels dont la couleur vient de la fonction
+        public static Bitmap Motif(int l, int h, Func<int, int, Color> couleur)
         {
             var b = new Bitmap(l, h);
             for (int x = 0; x < l; x++)
                 for (int y = 0; y < h; y++)
-                    b.SetPixel(x, y, c);
+                    b.SetPixel(x, y, couleur(x, y));
             return b;
         }
+
+        public static Bitmap Uni(int l, int h, Color c) { return Motif(l, h, (x, y) => c); }
 
         // Fait l'action ; la première boîte de message qu'elle ouvre reçoit la réponse donnée.
         // Rend le texte de cette boîte, ou null s'il n'y en a pas eu.
