@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Pictures_Tool.Tests
 {
-    // Aides des tests : chaque test tourne dans un thread STA, sur une Form1 créée comme
+    // Aides des tests : chaque test tourne sur une Form1 neuve, créée comme
     // Program.Main la crée, et clique les vrais éléments du concepteur.
     static class Interface
     {
