@@ -13,12 +13,7 @@ namespace Pictures_Tool.Tests
         // Applique chaque entrée de menu à l'image de départ et lit le pixel (x, y)
         static void Verifier(Form1 f, Bitmap depart, int x, int y, params string[] menusEtAttendus)
         {
-            for (int i = 0; i < menusEtAttendus.Length; i += 2)
-            {
-                Boite(f).Image = new Bitmap(depart);
-                Clic(f, menusEtAttendus[i]);
-                Assert.Equal(menusEtAttendus[i] + " " + menusEtAttendus[i + 1], menusEtAttendus[i] + " " + Px(Image(f), x, y));
-            }
+            Interface.Verifier(f, depart, b => Px(b, x, y), menusEtAttendus);
         }
 
         [Fact]

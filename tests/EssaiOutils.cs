@@ -26,12 +26,7 @@ namespace Pictures_Tool.Tests
 
         static void Verifier(Form1 f, Bitmap depart, params string[] menusEtAttendus)
         {
-            for (int i = 0; i < menusEtAttendus.Length; i += 2)
-            {
-                Boite(f).Image = new Bitmap(depart);
-                Clic(f, menusEtAttendus[i]);
-                Assert.Equal(menusEtAttendus[i] + " " + menusEtAttendus[i + 1], menusEtAttendus[i] + " " + Rouges(Image(f)));
-            }
+            Interface.Verifier(f, depart, Rouges, menusEtAttendus);
         }
 
         [Fact]

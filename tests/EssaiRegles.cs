@@ -15,12 +15,6 @@ namespace Pictures_Tool.Tests
             return Motif(l, h, (x, y) => Color.FromArgb(255, valeur(x, y), valeur(x, y), valeur(x, y)));
         }
 
-        static void Appliquer(Form1 f, Bitmap depart, string menu)
-        {
-            Boite(f).Image = new Bitmap(depart);
-            Clic(f, menu);
-        }
-
         [Fact]
         public void Bornes_des_seuils_et_des_bandes()
         {

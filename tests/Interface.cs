@@ -123,6 +123,23 @@ namespace Pictures_Tool.Tests
 
         public static Bitmap Uni(int l, int h, Color c) { return Motif(l, h, (x, y) => c); }
 
+        // Met une copie de l'image de départ dans la boîte puis clique l'entrée de menu ou le bouton
+        public static void Appliquer(Form1 f, Bitmap depart, string menu)
+        {
+            Boite(f).Image = new Bitmap(depart);
+            Clic(f, menu);
+        }
+
+        // Applique chaque entrée à l'image de départ et compare ce que lire en tire à l'attendu
+        public static void Verifier(Form1 f, Bitmap depart, Func<Bitmap, string> lire, string[] menusEtAttendus)
+        {
+            for (int i = 0; i < menusEtAttendus.Length; i += 2)
+            {
+                Appliquer(f, depart, menusEtAttendus[i]);
+                Assert.Equal(menusEtAttendus[i] + " " + menusEtAttendus[i + 1], menusEtAttendus[i] + " " + lire(Image(f)));
+            }
+        }
+
         // Fait l'action ; la première boîte de message qu'elle ouvre reçoit la réponse donnée.
         // Rend le texte de cette boîte, ou null s'il n'y en a pas eu.
         public static string Repondre(DialogResult reponse, Action action)
