@@ -276,12 +276,14 @@ namespace Pictures_Tool
         }
 
         // La fenêtre s'ajuste à son contenu (AutoSize) sans devenir plus étroite que la barre de
-        // menu, pour que tous les menus restent visibles : Windows s'en assure par MinimumSize,
-        // Mono ne compte pas la barre de menu dans la taille de la fenêtre.
+        // menu, pour que tous les menus restent visibles, ni moins haute que MinimumSize, comme
+        // sous Windows : Mono ne compte pas la barre de menu et ignore MinimumSize avec AutoSize,
+        // mais le donne au gestionnaire de fenêtres, qui la regrandit alors sans fin.
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
             if (menuStrip1 != null)
                 width = Math.Max(width, SizeFromClientSize(menuStrip1.PreferredSize).Width);
+            height = Math.Max(height, MinimumSize.Height);
             base.SetBoundsCore(x, y, width, height, specified);
         }
 

@@ -16,6 +16,15 @@ namespace Pictures_Tool.Tests
                 var menu = Champ<MenuStrip>(f, "menuStrip1");
                 Assert.Equal(new[] { "Fichier", "Options", "Filtres", "Outils", "Dessin", "?" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
                 Assert.True(menu.Items.Cast<ToolStripItem>().All(i => i.Bounds.Right <= f.ClientSize.Width));
+
+                // Une petite image ne rend pas la fenêtre moins haute que MinimumSize (un gestionnaire
+                // de fenêtres la regrandirait alors sans fin)
+                f.TailleX = 40;
+                f.TailleY = 30;
+                f.ValA = 255;
+                f.NewImageCreation();
+                Application.DoEvents();
+                Assert.True(f.Height >= f.MinimumSize.Height, "Hauteur " + f.Height);
             });
         }
     }
