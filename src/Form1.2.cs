@@ -79,8 +79,16 @@ namespace Pictures_Tool
 		private void buttonValSeuil_Click(object sender, EventArgs e)
 		{
 			// The threshold must be 0 to 255. Outside that range, Color.FromArgb throws on the
-			// first pixel, Binariser catches it and the picture is left unchanged.
-			Binariser(Convert.ToInt32(textBoxSeuil.Text));
+			// first pixel, Binariser catches it and the picture is left unchanged. Text that is
+			// not a number gives the same message here.
+			try
+			{
+				Binariser(Convert.ToInt32(textBoxSeuil.Text));
+			}
+			catch (Exception)
+			{
+				MessageBox.Show("Erreur 1 : se repporter à l'aide");
+			}
 		}
 
 		private void Binariser(int Seuil)

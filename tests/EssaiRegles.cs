@@ -141,6 +141,8 @@ namespace Pictures_Tool.Tests
                 Assert.Equal("Erreur 1 : se repporter à l'aide", Repondre(DialogResult.OK, () => Clic(f, "buttonValSeuil")));
                 Assert.Same(image, Boite(f).Image);
 
+                Ecrire(f, "textBoxSeuil", "abc");
+                Assert.Equal("Erreur 1 : se repporter à l'aide", Repondre(DialogResult.OK, () => Clic(f, "buttonValSeuil")));
                 Clic(f, "dessinToolStripMenuItem");
                 var f3 = Champ<Form3>(f, "FormOutilsDessin");
                 Champ<RadioButton>(f3, "radioButton4").Checked = true;
