@@ -353,7 +353,8 @@ namespace Pictures_Tool
             ChargerImage.Title = "Ouvrir une image";
             ChargerImage.DefaultExt = "jpg";
             ChargerImage.Filter = "JPEG (*.jpg)|*.jpg|Bitmap (*.bmp)|*.bmp|PNG (*.png)|*.png|GIF (*.gif)|*.gif|Tous les fichiers (*.*)|*.*";
-            ChargerImage.ShowDialog();
+            // Si la boîte est annulée, l'image et les chemins restent tels quels.
+            if (ChargerImage.ShowDialog() != DialogResult.OK) return;
             CheminOpen = ChargerImage.FileName;
 
             // Paramètres du contrôle pictureBoxImage

@@ -54,11 +54,22 @@ namespace Pictures_Tool.Tests
             Executer(f =>
             {
                 var boite = Champ<OpenFileDialog>(f, "ChargerImage");
+                // Annuler la boîte ne touche ni à l'image ni au chemin d'enregistrement
+                var image = Uni(5, 5, Color.Red);
+                Boite(f).Image = image;
+                Fichier(boite, null, () => Clic(f, "chargerToolStripMenuItem"));
+                Assert.Same(image, Boite(f).Image);
+                Assert.Equal("Sauvegarder le document?", Repondre(DialogResult.No, () => Clic(f, "enregistrerToolStripMenuItem")));
+                Boite(f).Image = null;
                 // Un clic sur l'image vide ouvre aussi le chargement
                 Fichier(boite, petit, () => CliquerImage(f, 5, 5));
                 Attendre(() => Boite(f).Image != null && Boite(f).Image.Width == 20);
                 Assert.Equal(new Size(20, 10), Boite(f).Size);
                 Assert.Equal("255,10,20,30", Px(Image(f), 19, 9));
+                Clic(f, "négatifToolStripMenuItem");
+                Fichier(boite, null, () => Clic(f, "chargerToolStripMenuItem"));
+                for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Equal("255,245,235,225", Px(Image(f), 19, 9));
 
                 Reglages["LargeurImage"] = 600u;
                 Reglages["HauteurImage"] = 400u;

@@ -164,7 +164,8 @@ namespace Pictures_Tool.Tests
             return texte;
         }
 
-        // Fait l'action ; la boîte de fichier qu'elle ouvre reçoit le chemin donné puis est validée.
+        // Fait l'action ; la boîte de fichier qu'elle ouvre reçoit le chemin donné puis est validée,
+        // ou est annulée si le chemin est null.
         public static void Fichier(FileDialog boite, string chemin, Action action)
         {
             var minuteur = new System.Windows.Forms.Timer { Interval = 100 };
@@ -173,7 +174,7 @@ namespace Pictures_Tool.Tests
                 if (!Champ<Form>(boite, "form").Visible) return;
                 minuteur.Stop();
                 Champ<ComboBox>(boite, "fileNameComboBox").Text = chemin;
-                Champ<Button>(boite, "openSaveButton").PerformClick();
+                Champ<Button>(boite, chemin == null ? "cancelButton" : "openSaveButton").PerformClick();
             };
             minuteur.Start();
             action();
