@@ -439,27 +439,22 @@ namespace Pictures_Tool
         //-------------------------Repoussage
         private void repoussageToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
             Filtre3x3(Repoussage);
         }
         
         //-------------------------Contraste+
         private void contrasteToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            // The pre-effect copy is taken here, before Filtre3x3 runs.
-            ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
             Filtre3x3(ContrasteP);
         }
         //-------------------------Sobel
         private void verticaleToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
             Filtre3x3(SobelV);
         }
         
         private void horizontaleToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
             Filtre3x3(SobelH);         
         }
         /// <summary>
@@ -544,14 +539,11 @@ namespace Pictures_Tool
         //-------------------------Prewitt
         private void verticaleToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
-            // The pre-effect copy is taken before the Prewitt kernel is applied.
-            ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
             Filtre3x3(PrewittV);            
         }
 
         private void horizontaleToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
-            ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
             Filtre3x3(PrewittH);         
         }
     }

@@ -331,6 +331,8 @@ namespace Pictures_Tool
             {
                 ImageTemp1 = new Bitmap(pictureBoxImage.Image);
                 ImageTemp2 = new Bitmap(pictureBoxImage.Image);
+                // La copie d'annulation est prise dans le try, comme dans les autres filtres.
+                ImageAnnulerOperation = new Bitmap(pictureBoxImage.Image);
                 progressBarTache.Maximum = ImageTemp1.Height;
 
                 // Parcours l'image du haut vers le bas...

@@ -125,7 +125,9 @@ namespace Pictures_Tool.Tests
             {
                 foreach (string panneau in new[] { "réduireTailleImageToolStripMenuItem1", "changerRésolutionsToolStripMenuItem", "filtrePersonnalisableToolStripMenuItem", "manuelToolStripMenuItem" })
                     Clic(f, panneau);
-                Assert.Equal("Erreur 1 : se repporter à l'aide", Repondre(DialogResult.OK, () => Clic(f, "négatifToolStripMenuItem")));
+                foreach (string filtre in new[] { "négatifToolStripMenuItem", "repoussageToolStripMenuItem", "contrasteToolStripMenuItem", "verticaleToolStripMenuItem",
+                    "horizontaleToolStripMenuItem", "verticaleToolStripMenuItem1", "horizontaleToolStripMenuItem1" })
+                    Assert.Equal(filtre + " Erreur 1 : se repporter à l'aide", filtre + " " + Repondre(DialogResult.OK, () => Clic(f, filtre)));
                 Assert.Equal("Erreur 0, se repporter à l'aide.", Repondre(DialogResult.OK, () => Clic(f, "buttonRéduireTaille")));
                 Assert.Equal("Erreur 1 : se repporter à l'aide", Repondre(DialogResult.OK, () => Clic(f, "toolStripMenuItem7")));
                 Assert.Null(Boite(f).Image);
