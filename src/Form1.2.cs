@@ -107,11 +107,11 @@ namespace Pictures_Tool
 				{
 					for (int y = 0; y < ImageTemp1.Height; y++)
 					{
-						// ToArgb packs alpha, red, green and blue into one signed int, so this
-						// compares the packed value and not the brightness. For opaque pixels red
-						// weighs most: (127, 255, 255) is below a threshold of 128 and turns
-						// black. Pixels with alpha below 255 give a higher value than any opaque
-						// threshold and turn white.
+						// Le pixel de la copie de travail est d'abord ramené à son niveau de gris
+						// (moyenne de R, V et B, alpha gardé), comparé ensuite au gris du seuil :
+						// (127, 255, 255) donne 212 et passe en blanc avec un seuil de 128.
+						int gris = (ImageTemp1.GetPixel(x, y).R + ImageTemp1.GetPixel(x, y).G + ImageTemp1.GetPixel(x, y).B) / 3;
+						ImageTemp1.SetPixel(x, y, Color.FromArgb(ImageTemp1.GetPixel(x, y).A, gris, gris, gris));
 						if (ImageTemp1.GetPixel(x, y).ToArgb() < Color.FromArgb(255, Seuil, Seuil, Seuil).ToArgb())
 							ImageTemp2.SetPixel(x, y, Color.Black);
 
@@ -407,9 +407,12 @@ namespace Pictures_Tool
 				{
 					for (int y = 0; y < ImageTemp1.Height; y++)
 					{
-						// These bands compare packed ARGB values, so red decides first. A pixel
-						// like (24, 255, 255) still falls in the darkest band. Translucent pixels
-						// match no band and keep their original colour from the copy.
+						// Le pixel de la copie de travail est d'abord ramené à son niveau de gris
+						// (moyenne de R, V et B, alpha gardé) : (24, 255, 255) donne 178 et tombe
+						// dans la bande de 150 à 200. Les pixels translucides ne tombent dans
+						// aucune bande et gardent leur couleur de la copie.
+						int gris = (ImageTemp1.GetPixel(x, y).R + ImageTemp1.GetPixel(x, y).G + ImageTemp1.GetPixel(x, y).B) / 3;
+						ImageTemp1.SetPixel(x, y, Color.FromArgb(ImageTemp1.GetPixel(x, y).A, gris, gris, gris));
 						if (ImageTemp1.GetPixel(x, y).ToArgb() >= Color.FromArgb(255, 0, 0, 0).ToArgb() && ImageTemp1.GetPixel(x, y).ToArgb() < Color.FromArgb(255, 25, 25, 25).ToArgb())
 						{
 							ImageTemp2.SetPixel(x, y, Color.Black);

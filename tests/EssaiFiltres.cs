@@ -67,7 +67,7 @@ namespace Pictures_Tool.Tests
         public void Segmentation_par_seuillage()
         {
             Executer(f => Verifier(f, Uni(2, 2, Color.FromArgb(255, 30, 60, 160)), 0, 0,
-                "niveauxDeGrisToolStripMenuItem", "255,37,37,37",
+                "niveauxDeGrisToolStripMenuItem", "255,75,75,75",
                 "rougeToolStripMenuItem", "255,37,60,160",
                 "vertToolStripMenuItem", "255,30,75,160",
                 "bleuToolStripMenuItem", "255,30,60,175"));

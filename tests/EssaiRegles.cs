@@ -28,7 +28,7 @@ namespace Pictures_Tool.Tests
                 Appliquer(f, depart, "rougeToolStripMenuItem");
                 for (int x = 0; x < valeurs.Length; x++) Assert.Equal(gris[x], Image(f).GetPixel(x, 0).R);
 
-                // Seuil 128 : 128 passe en blanc ; la couleur entière est comparée, le rouge d'abord
+                // Seuil 128 : 128 passe en blanc ; c'est le niveau de gris (moyenne de R, V et B) qui est comparé
                 var seuil = new Bitmap(3, 1);
                 seuil.SetPixel(0, 0, Color.FromArgb(255, 128, 128, 128));
                 seuil.SetPixel(1, 0, Color.FromArgb(255, 127, 128, 128));
@@ -36,7 +36,7 @@ namespace Pictures_Tool.Tests
                 Appliquer(f, seuil, "autoSeuilÀ128ToolStripMenuItem");
                 Assert.Equal("255,255,255,255", Px(Image(f), 0, 0));
                 Assert.Equal("255,0,0,0", Px(Image(f), 1, 0));
-                Assert.Equal("255,0,0,0", Px(Image(f), 2, 0));
+                Assert.Equal("255,255,255,255", Px(Image(f), 2, 0));
             });
         }
 
@@ -141,10 +141,10 @@ namespace Pictures_Tool.Tests
                 Assert.Equal("Erreur 2 : se repporter à l'aide", Repondre(DialogResult.OK, () => Clic(f, "buttonValiderTableau3x3")));
                 Ecrire(f, "textBoxSeuil", "300");
                 Assert.Equal("Erreur 1 : se repporter à l'aide", Repondre(DialogResult.OK, () => Clic(f, "buttonValSeuil")));
-                Assert.Same(image, Boite(f).Image);
-
                 Ecrire(f, "textBoxSeuil", "abc");
                 Assert.Equal("Erreur 1 : se repporter à l'aide", Repondre(DialogResult.OK, () => Clic(f, "buttonValSeuil")));
+                Assert.Same(image, Boite(f).Image);
+
                 Clic(f, "dessinToolStripMenuItem");
                 var f3 = Champ<Form3>(f, "FormOutilsDessin");
                 Champ<RadioButton>(f3, "radioButton4").Checked = true;
