@@ -693,7 +693,8 @@ namespace Pictures_Tool
             {
                 // The size check runs both before and after the image is assigned. With AutoSize,
                 // assigning Image resizes the control, so only the second check sees the stored
-                // image's real size.
+                // image's real size. The second check also keeps Zoom when the first one has
+                // already limited the control to exactly LargeurImage x HauteurImage.
                 if (pictureBoxImage.Width > System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.LargeurImage) || pictureBoxImage.Height > System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.HauteurImage))
                 {
                     // A control larger than the settings is limited to LargeurImage x HauteurImage
@@ -725,7 +726,7 @@ namespace Pictures_Tool
                         pictureBoxImage.Image = Image4;
                         break;
                 }
-                if (pictureBoxImage.Width > System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.LargeurImage) || pictureBoxImage.Height > System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.HauteurImage))
+                if (pictureBoxImage.Width >= System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.LargeurImage) || pictureBoxImage.Height >= System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.HauteurImage))
                 {
                     pictureBoxImage.Width = System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.LargeurImage);
                     pictureBoxImage.Height = System.Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.HauteurImage);

@@ -38,6 +38,16 @@ namespace Pictures_Tool.Tests
                     Clic(f, charger[i]);
                     Assert.Equal("255," + i + ",0,0", Px(Image(f), 2, 1));
                 }
+
+                // Une image stockée plus grande que la taille max s'affiche réduite dans ce cadre
+                Reglages["LargeurImage"] = 600u;
+                Reglages["HauteurImage"] = 400u;
+                Boite(f).Image = Uni(1000, 700, Color.Blue);
+                Clic(f, stocker[0]);
+                Boite(f).Image = Uni(3, 2, Color.White);
+                Clic(f, charger[0]);
+                Assert.Equal(new Size(600, 400), Boite(f).Size);
+                Assert.Equal(PictureBoxSizeMode.Zoom, Boite(f).SizeMode);
             });
         }
 
