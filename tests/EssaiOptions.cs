@@ -82,10 +82,15 @@ namespace Pictures_Tool.Tests
                 Assert.Equal("800", Champ<TextBox>(f, "textBoxHauteur").Text);
                 Ecrire(f, "textBoxLargeur", "600");
                 Ecrire(f, "textBoxHauteur", "400");
+                // Les fenêtres Nouveau et Dessin ouvertes ne restent pas marquées ouvertes au prochain démarrage
+                Clic(f, "nouveauToolStripMenuItem");
+                Clic(f, "dessinToolStripMenuItem");
                 Clic(f, "buttonValTaille");
                 Reglages.Reload();
                 Assert.Equal(600u, Reglages["LargeurImage"]);
                 Assert.Equal(400u, Reglages["HauteurImage"]);
+                Assert.Equal(false, Reglages["NouvelleImage"]);
+                Assert.Equal(false, Reglages["BoiteADessin"]);
             });
         }
     }

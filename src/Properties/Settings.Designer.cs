@@ -37,7 +37,9 @@ namespace Pictures_Tool.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        // NouvelleImage, BoiteADessin, OutilsDessin et DessinerCpt ne valent que pour la session
+        // en cours : de portée application, ils ne sont pas écrits par Save().
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool NouvelleImage {
@@ -49,7 +51,7 @@ namespace Pictures_Tool.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool BoiteADessin {
@@ -61,7 +63,7 @@ namespace Pictures_Tool.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int OutilsDessin {
@@ -73,7 +75,7 @@ namespace Pictures_Tool.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int DessinerCpt {
