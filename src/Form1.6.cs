@@ -567,8 +567,8 @@ namespace Pictures_Tool
                 {
                     // When the doubled image is larger than the configured frame size, the box is
                     // clamped to that size and switched to Zoom so the whole image stays visible,
-                    // scaled down. The Settings values must convert to integers, or the exception
-                    // is swallowed below.
+                    // scaled down. The Settings values must convert to integers, or the error
+                    // message below is shown.
                     pictureBoxImage.Width = Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.LargeurImage);
                     pictureBoxImage.Height = Convert.ToInt32(Pictures_Tool.Properties.Settings.Default.HauteurImage);
                     // Zoom is kept after this point, so later, smaller images are also displayed
@@ -578,7 +578,8 @@ namespace Pictures_Tool
             }
             catch (Exception)
             {
-                //on cas d'erreur on affiche rien et le programme ne plante pas.
+                //En cas d'erreur retourner un message expliquant l'erreur
+                MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
         }
         #endregion
