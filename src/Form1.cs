@@ -421,9 +421,8 @@ namespace Pictures_Tool
                         // The path is stored before the save. If Save throws, CheminSave keeps the
                         // new name, and the next Enregistrer tries that path without a dialog.
                         CheminSave = SaveImage.FileName;
-                        // Image.Save(string) with no format argument writes in the image's own raw
-                        // format, whatever extension was chosen.
-                        pictureBoxImage.Image.Save(CheminSave);
+                        // The file is written in the format that its extension names.
+                        pictureBoxImage.Image.Save(CheminSave, FormatImage(CheminSave));
                     }
                     catch (System.Exception)
                     {
@@ -435,12 +434,26 @@ namespace Pictures_Tool
             {
                 try
                 {
-                    pictureBoxImage.Image.Save(CheminSave);
+                    pictureBoxImage.Image.Save(CheminSave, FormatImage(CheminSave));
                 }
                 catch (System.Exception)     // s'il y a un problème lors de l'enregistrement de l'image (mauvais chemin, l'image n'existe pas...)
                 {
                     MessageBox.Show("Erreur 1 : se repporter à l'aide."); // En cas d'erreur (du coup on ne quitte pas l'application) MessageBox
                 }
+            }
+        }
+
+        // Format d'enregistrement tiré de l'extension du fichier ; une autre extension garde le
+        // format propre de l'image.
+        private System.Drawing.Imaging.ImageFormat FormatImage(string Chemin)
+        {
+            switch (System.IO.Path.GetExtension(Chemin).ToLower())
+            {
+                case ".jpg": case ".jpeg": return System.Drawing.Imaging.ImageFormat.Jpeg;
+                case ".bmp": return System.Drawing.Imaging.ImageFormat.Bmp;
+                case ".png": return System.Drawing.Imaging.ImageFormat.Png;
+                case ".gif": return System.Drawing.Imaging.ImageFormat.Gif;
+                default: return pictureBoxImage.Image.RawFormat;
             }
         }
 
