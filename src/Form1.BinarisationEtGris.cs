@@ -213,7 +213,7 @@ namespace Pictures_Tool
 				MessageBox.Show("Erreur 1 : se repporter à l'aide");
 			}
 		}
-		private void thrhToolStripMenuItem_Click(object sender, EventArgs e)
+		private void dilatation4PixelsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			try
 			{

@@ -82,7 +82,7 @@ namespace Pictures_Tool
         protected internal System.Windows.Forms.ToolStripTextBox toolStripTextBox1;
         private System.Windows.Forms.ToolStripMenuItem dilatationToolStripMenuItem;
         protected internal System.Windows.Forms.ToolStripTextBox toolStripTextBox2;
-        private System.Windows.Forms.ToolStripMenuItem thrhToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dilatation4PixelsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pixelsToolStripMenuItem2;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator12;
         private System.Windows.Forms.ToolStripMenuItem segmentationParSeuillageToolStripMenuItem;

@@ -48,7 +48,7 @@ namespace Pictures_Tool
 			this.pixelsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.dilatationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripTextBox2 = new System.Windows.Forms.ToolStripTextBox();
-			this.thrhToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.dilatation4PixelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.pixelsToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
 			this.négatifToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -560,7 +560,7 @@ namespace Pictures_Tool
 			// 
 			this.dilatationToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 						this.toolStripTextBox2,
-						this.thrhToolStripMenuItem,
+						this.dilatation4PixelsToolStripMenuItem,
 						this.pixelsToolStripMenuItem2});
 			this.dilatationToolStripMenuItem.Name = "dilatationToolStripMenuItem";
 			this.dilatationToolStripMenuItem.Size = new System.Drawing.Size(314, 24);
@@ -574,12 +574,12 @@ namespace Pictures_Tool
 			this.toolStripTextBox2.Size = new System.Drawing.Size(350, 27);
 			this.toolStripTextBox2.Text = "Votre image doit être en Noir & Blanc (Binariser)";
 			// 
-			// thrhToolStripMenuItem
+			// dilatation4PixelsToolStripMenuItem
 			// 
-			this.thrhToolStripMenuItem.Name = "thrhToolStripMenuItem";
-			this.thrhToolStripMenuItem.Size = new System.Drawing.Size(410, 24);
-			this.thrhToolStripMenuItem.Text = "4 Pixels";
-			this.thrhToolStripMenuItem.Click += new System.EventHandler(this.thrhToolStripMenuItem_Click);
+			this.dilatation4PixelsToolStripMenuItem.Name = "dilatation4PixelsToolStripMenuItem";
+			this.dilatation4PixelsToolStripMenuItem.Size = new System.Drawing.Size(410, 24);
+			this.dilatation4PixelsToolStripMenuItem.Text = "4 Pixels";
+			this.dilatation4PixelsToolStripMenuItem.Click += new System.EventHandler(this.dilatation4PixelsToolStripMenuItem_Click);
 			// 
 			// pixelsToolStripMenuItem2
 			// 

@@ -44,7 +44,7 @@ namespace Pictures_Tool.Tests
         public void Dilatation_4_et_8_pixels()
         {
             Executer(f => Verifier(f, Motif(5, 5, (x, y) => x == 1 && y == 1 ? Color.White : Color.Black), 2, 2,
-                "thrhToolStripMenuItem", "255,0,0,0", "pixelsToolStripMenuItem2", "255,255,255,255"));
+                "dilatation4PixelsToolStripMenuItem", "255,0,0,0", "pixelsToolStripMenuItem2", "255,255,255,255"));
         }
 
         [Fact]
