@@ -267,8 +267,8 @@ namespace Pictures_Tool
         public int ValB;
         public int TailleX;
         public int TailleY;
-        private float f_SizeX;
-        private float f_SizeY;
+        private float ResolutionX;
+        private float ResolutionY;
         private int PosX;
         private int PosY;
         private int PosX2;

@@ -867,11 +867,11 @@ namespace Pictures_Tool
                 // The resolution is read from the left and right margin boxes as horizontal and
                 // vertical DPI. SetResolution changes only the stored DPI, not the pixel
                 // dimensions. float.Parse uses the current culture's decimal separator.
-                f_SizeX = float.Parse(textBoxTailleGauche.Text);
-                f_SizeY = float.Parse(textBoxTailleDroite.Text);
+                ResolutionX = float.Parse(textBoxTailleGauche.Text);
+                ResolutionY = float.Parse(textBoxTailleDroite.Text);
 
                 // The change is made on a copy, so the undo copy keeps the previous DPI.
-                ImageTemp1.SetResolution(f_SizeX, f_SizeY);
+                ImageTemp1.SetResolution(ResolutionX, ResolutionY);
                 pictureBoxImage.Image = ImageTemp1;
 
             }
