@@ -213,7 +213,7 @@ namespace Pictures_Tool
                         // the stereoscopic effect. The 20 px margin on every side keeps x+20 and
                         // x-20 inside the image, and the untouched border keeps its original
                         // colours because ImageTemp2 starts as a copy.
-                        ImageTemp2.SetPixel(x, y, Color.FromArgb((int)ImageTemp1.GetPixel(x, y).A, (int)ImageTemp1.GetPixel(x + 20, y).R, (int)ImageTemp1.GetPixel(x, y).G, (int)ImageTemp1.GetPixel(x - 20, y).B));
+                        ImageTemp2.SetPixel(x, y, Color.FromArgb(ImageTemp1.GetPixel(x, y).A, ImageTemp1.GetPixel(x + 20, y).R, ImageTemp1.GetPixel(x, y).G, ImageTemp1.GetPixel(x - 20, y).B));
                     }
                     progressBarTache.Value ++;
                 }
@@ -763,10 +763,10 @@ namespace Pictures_Tool
                     for (int y = 0; y < ImageTemp2.Height; y++)
                     {
                         //Appliquer sur l'image les rgb et le alpha de la case de l'image temporaire
-                        ImageTemp2.SetPixel(x, y, Color.FromArgb((int)ImageTemp1.GetPixel(xx, y).A
-                                                                , (int)ImageTemp1.GetPixel(xx, y).R
-                                                                , (int)ImageTemp1.GetPixel(xx, y).G
-                                                                , (int)ImageTemp1.GetPixel(xx, y).B));
+                        ImageTemp2.SetPixel(x, y, Color.FromArgb(ImageTemp1.GetPixel(xx, y).A
+                                                                , ImageTemp1.GetPixel(xx, y).R
+                                                                , ImageTemp1.GetPixel(xx, y).G
+                                                                , ImageTemp1.GetPixel(xx, y).B));
                     }
                     progressBarTache.Value++;
                 }
@@ -808,10 +808,10 @@ namespace Pictures_Tool
                     for (int x = 0; x < ImageTemp2.Width; x++)
                     {
                         //Appliquer sur l'image les rgb et alpha de la case de l'image temporaire
-                        ImageTemp2.SetPixel(x, y, Color.FromArgb((int)ImageTemp1.GetPixel(x, yy).A
-                                                                , (int)ImageTemp1.GetPixel(x, yy).R
-                                                                , (int)ImageTemp1.GetPixel(x, yy).G
-                                                                , (int)ImageTemp1.GetPixel(x, yy).B));
+                        ImageTemp2.SetPixel(x, y, Color.FromArgb(ImageTemp1.GetPixel(x, yy).A
+                                                                , ImageTemp1.GetPixel(x, yy).R
+                                                                , ImageTemp1.GetPixel(x, yy).G
+                                                                , ImageTemp1.GetPixel(x, yy).B));
                     }
                     progressBarTache.Value++;
                 }
