@@ -85,7 +85,7 @@ namespace Pictures_Tool
                 // within Maximum.
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 // Any failure ends in this one message, including a missing image when
                 // pictureBoxImage.Image is null.
@@ -134,7 +134,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -213,7 +213,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -252,7 +252,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -289,7 +289,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -315,7 +315,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -344,7 +344,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -373,7 +373,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -402,7 +402,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -431,7 +431,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
@@ -531,7 +531,7 @@ namespace Pictures_Tool
                 pictureBoxImage.Image = ImageTemp2;
                 progressBarTache.Value = 0;
             }
-            catch (Exception ech)
+            catch (Exception)
             {
                 MessageBox.Show("Erreur 1 : se repporter à l'aide");
             }
