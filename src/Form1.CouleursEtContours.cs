@@ -7,7 +7,7 @@ namespace Pictures_Tool
     public partial class Form1 : System.Windows.Forms.Form
     
     {
-        //-------------------------Noir et Blanc
+        //-------------------------Segmentation Bleu
         private void bleuToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             try
