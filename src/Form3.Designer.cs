@@ -23,9 +23,9 @@ namespace Pictures_Tool
             this.pictureBoxImgPoint = new System.Windows.Forms.PictureBox();
             this.pictureBoxImgPipette = new System.Windows.Forms.PictureBox();
             this.radioButtonRien = new System.Windows.Forms.RadioButton();
-            this.radioButton4 = new System.Windows.Forms.RadioButton();
-            this.radioButton3 = new System.Windows.Forms.RadioButton();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.radioButtonCercle = new System.Windows.Forms.RadioButton();
+            this.radioButtonTrait = new System.Windows.Forms.RadioButton();
+            this.radioButtonPoint = new System.Windows.Forms.RadioButton();
             this.radioButtonPipette = new System.Windows.Forms.RadioButton();
             this.groupBoxDetail = new System.Windows.Forms.GroupBox();
             this.buttonRecopVal = new System.Windows.Forms.Button();
@@ -71,9 +71,9 @@ namespace Pictures_Tool
             this.groupBoxOutilsDessin.Controls.Add(this.pictureBoxImgPoint);
             this.groupBoxOutilsDessin.Controls.Add(this.pictureBoxImgPipette);
             this.groupBoxOutilsDessin.Controls.Add(this.radioButtonRien);
-            this.groupBoxOutilsDessin.Controls.Add(this.radioButton4);
-            this.groupBoxOutilsDessin.Controls.Add(this.radioButton3);
-            this.groupBoxOutilsDessin.Controls.Add(this.radioButton2);
+            this.groupBoxOutilsDessin.Controls.Add(this.radioButtonCercle);
+            this.groupBoxOutilsDessin.Controls.Add(this.radioButtonTrait);
+            this.groupBoxOutilsDessin.Controls.Add(this.radioButtonPoint);
             this.groupBoxOutilsDessin.Controls.Add(this.radioButtonPipette);
             this.groupBoxOutilsDessin.Location = new System.Drawing.Point(12, 12);
             this.groupBoxOutilsDessin.Name = "groupBoxOutilsDessin";
@@ -131,38 +131,38 @@ namespace Pictures_Tool
             this.radioButtonRien.UseVisualStyleBackColor = true;
             this.radioButtonRien.CheckedChanged += new System.EventHandler(this.radioButtonRien_CheckedChanged);
             // 
-            // radioButton4
+            // radioButtonCercle
             // 
-            this.radioButton4.AutoSize = true;
-            this.radioButton4.Location = new System.Drawing.Point(6, 130);
-            this.radioButton4.Name = "radioButton4";
-            this.radioButton4.Size = new System.Drawing.Size(69, 21);
-            this.radioButton4.TabIndex = 1;
-            this.radioButton4.Text = "Cercle";
-            this.radioButton4.UseVisualStyleBackColor = true;
-            this.radioButton4.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
+            this.radioButtonCercle.AutoSize = true;
+            this.radioButtonCercle.Location = new System.Drawing.Point(6, 130);
+            this.radioButtonCercle.Name = "radioButtonCercle";
+            this.radioButtonCercle.Size = new System.Drawing.Size(69, 21);
+            this.radioButtonCercle.TabIndex = 1;
+            this.radioButtonCercle.Text = "Cercle";
+            this.radioButtonCercle.UseVisualStyleBackColor = true;
+            this.radioButtonCercle.CheckedChanged += new System.EventHandler(this.radioButtonCercle_CheckedChanged);
             // 
-            // radioButton3
+            // radioButtonTrait
             // 
-            this.radioButton3.AutoSize = true;
-            this.radioButton3.Location = new System.Drawing.Point(6, 103);
-            this.radioButton3.Name = "radioButton3";
-            this.radioButton3.Size = new System.Drawing.Size(58, 21);
-            this.radioButton3.TabIndex = 1;
-            this.radioButton3.Text = "Trait";
-            this.radioButton3.UseVisualStyleBackColor = true;
-            this.radioButton3.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
+            this.radioButtonTrait.AutoSize = true;
+            this.radioButtonTrait.Location = new System.Drawing.Point(6, 103);
+            this.radioButtonTrait.Name = "radioButtonTrait";
+            this.radioButtonTrait.Size = new System.Drawing.Size(58, 21);
+            this.radioButtonTrait.TabIndex = 1;
+            this.radioButtonTrait.Text = "Trait";
+            this.radioButtonTrait.UseVisualStyleBackColor = true;
+            this.radioButtonTrait.CheckedChanged += new System.EventHandler(this.radioButtonTrait_CheckedChanged);
             // 
-            // radioButton2
+            // radioButtonPoint
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(6, 76);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new System.Drawing.Size(61, 21);
-            this.radioButton2.TabIndex = 1;
-            this.radioButton2.Text = "Point";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.radioButtonPoint.AutoSize = true;
+            this.radioButtonPoint.Location = new System.Drawing.Point(6, 76);
+            this.radioButtonPoint.Name = "radioButtonPoint";
+            this.radioButtonPoint.Size = new System.Drawing.Size(61, 21);
+            this.radioButtonPoint.TabIndex = 1;
+            this.radioButtonPoint.Text = "Point";
+            this.radioButtonPoint.UseVisualStyleBackColor = true;
+            this.radioButtonPoint.CheckedChanged += new System.EventHandler(this.radioButtonPoint_CheckedChanged);
             // 
             // radioButtonPipette
             // 
@@ -413,9 +413,9 @@ namespace Pictures_Tool
         #endregion
 
         private System.Windows.Forms.GroupBox groupBoxOutilsDessin;
-        private System.Windows.Forms.RadioButton radioButton4;
-        private System.Windows.Forms.RadioButton radioButton3;
-        private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.RadioButton radioButtonCercle;
+        private System.Windows.Forms.RadioButton radioButtonTrait;
+        private System.Windows.Forms.RadioButton radioButtonPoint;
         private System.Windows.Forms.RadioButton radioButtonPipette;
         private System.Windows.Forms.GroupBox groupBoxDetail;
         private System.Windows.Forms.Label labelB;

@@ -83,7 +83,7 @@ namespace Pictures_Tool
             Properties.Settings.Default.DessinerCpt = 0;
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonPoint_CheckedChanged(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Cross;
             FormPrinc.Cursor = Cursors.Cross;
@@ -91,7 +91,7 @@ namespace Pictures_Tool
             Properties.Settings.Default.DessinerCpt = 0;
         }
 
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonTrait_CheckedChanged(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Arrow;
             FormPrinc.Cursor = Cursors.Arrow;
@@ -99,7 +99,7 @@ namespace Pictures_Tool
             Properties.Settings.Default.DessinerCpt = 0;
         }
 
-        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonCercle_CheckedChanged(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Arrow;
             FormPrinc.Cursor = Cursors.Arrow;

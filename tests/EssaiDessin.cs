@@ -22,7 +22,7 @@ namespace Pictures_Tool.Tests
                 Champ<NumericUpDown>(f3, "numericUpDownR").Value = 200;
                 Assert.Equal(Color.FromArgb(200, 0, 0).ToArgb(), f3.pictureBoxCouleurDessin.BackColor.ToArgb());
 
-                Champ<RadioButton>(f3, "radioButton2").Checked = true;      // Point
+                Champ<RadioButton>(f3, "radioButtonPoint").Checked = true;
                 CliquerImage(f, 3, 4);
                 Assert.Equal("255,200,0,0", Px(Image(f), 3, 4));
 
@@ -33,13 +33,13 @@ namespace Pictures_Tool.Tests
                 Clic(f3, "buttonRecopVal");
                 Assert.Equal(200, Champ<NumericUpDown>(f3, "numericUpDownR").Value);
 
-                Champ<RadioButton>(f3, "radioButton3").Checked = true;      // Trait
+                Champ<RadioButton>(f3, "radioButtonTrait").Checked = true;
                 CliquerImage(f, 0, 10);
                 Assert.Equal("255,255,255,255", Px(Image(f), 5, 10));
                 CliquerImage(f, 10, 10);
                 Assert.Equal("255,200,0,0", Px(Image(f), 5, 10));
 
-                Champ<RadioButton>(f3, "radioButton4").Checked = true;      // Cercle
+                Champ<RadioButton>(f3, "radioButtonCercle").Checked = true;
                 f3.textBoxX.Text = "8";
                 f3.textBoxY.Text = "8";
                 CliquerImage(f, 10, 20);

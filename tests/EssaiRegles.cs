@@ -147,7 +147,7 @@ namespace Pictures_Tool.Tests
 
                 Clic(f, "dessinToolStripMenuItem");
                 var f3 = Champ<Form3>(f, "FormOutilsDessin");
-                Champ<RadioButton>(f3, "radioButton4").Checked = true;
+                Champ<RadioButton>(f3, "radioButtonCercle").Checked = true;
                 f3.textBoxX.Text = "abc";
                 Assert.Equal("Erreur 1 : se repporter à l'aide", Repondre(DialogResult.OK, () => CliquerImage(f, 2, 2)));
                 Assert.Same(image, Boite(f).Image);
